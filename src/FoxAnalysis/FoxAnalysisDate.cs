@@ -1,0 +1,38 @@
+using System;
+
+namespace FoxAnalysis
+{
+/// <summary>
+/// A timestamp paired with a flag saying that no data was recorded; the flag cannot be changed
+/// after construction.
+/// </summary>
+[Serializable]
+public sealed class FoxAnalysisDate
+{
+DateTime? dateTime;
+
+bool noData;
+
+//	constructor
+public FoxAnalysisDate(DateTime? date, bool hasData)
+{
+    dateTime = date;
+    // The hasData argument is stored as NoData, so passing true marks the date as absent.
+    noData = hasData;
+
+} // end FoxAnalysisDate constructor
+
+//	access methods
+public DateTime? Timestamp
+{
+    get { return dateTime; }
+    set { dateTime = value; }
+}
+
+public bool NoData
+{
+    get { return noData; }
+}
+
+} // end FoxAnalysisDate class
+} // end FoxAnalysis
