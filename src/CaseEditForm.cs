@@ -1,4 +1,5 @@
 using FoxAnalysis;
+using System;
 using System.Windows.Forms;
 
 /// <summary>
@@ -82,7 +83,7 @@ public sealed partial class CaseEditForm : Form
             m_folderPathText.Text = Case.GetInstance().GetProfilePath();
             // The combo position is taken from the time zone's own index, so the combo's item
             // order must match those indexes.
-            _timeZoneCombo.SelectedIndex = Case.GetInstance().GetTimeZone().GetIndex();
+            _timeZoneCombo.SelectedIndex = Case.GetInstance().GetTimeZone().TimeZoneListIndex;
             m_analystText.Text = Case.GetInstance().GetForensicAnalyst();
             // Return early so a new case skips RefreshData, which only runs when editing an
             // existing case.
@@ -96,6 +97,48 @@ public sealed partial class CaseEditForm : Form
     #endregion Constructors 
 
     #region Methods
+
+    /// <summary>
+    /// Fills the fields from the current case when an existing case is edited.
+    /// </summary>
+    public void RefreshData()
+    {
+        m_folderPathText.Text = Case.GetInstance().GetProfilePath();
+        _timeZoneCombo.SelectedIndex = Case.GetInstance().GetTimeZone().TimeZoneListIndex;
+        m_analystText.Text = Case.GetInstance().GetForensicAnalyst();
+    }
+
+    /// <summary>
+    /// OK writes the analyst, the profile folder and the chosen time zone into the current case.
+    /// </summary>
+    private void OnOkClick(object sender, EventArgs e)
+    {
+        Case.GetInstance().SetForensicAnalyst(m_analystText.Text);
+        Case.GetInstance().SetProfilePath(m_folderPathText.Text);
+        // The combo lists UTC-12:00 to UTC+14:00 a whole hour apart, so index 12 is UTC.
+        Case.GetInstance().GetTimeZone().TimeZoneListIndex = _timeZoneCombo.SelectedIndex;
+        Case.GetInstance().GetTimeZone().TimeZoneOffset = (_timeZoneCombo.SelectedIndex - 12) * 60;
+    }
+
+    private void OnBrowseClick(object sender, EventArgs e)
+    {
+        _folderBrowserDialog.SelectedPath = m_folderPathText.Text;
+        if (_folderBrowserDialog.ShowDialog(this) == DialogResult.OK)
+        {
+            m_folderPathText.Text = _folderBrowserDialog.SelectedPath;
+        }
+    }
+
+    /// <summary>
+    /// Opens the daylight-saving rule of the current case's time zone.
+    /// </summary>
+    private void OnDaylightSavingClick(object sender, EventArgs e)
+    {
+        using (FilterOptionsForm form = new FilterOptionsForm())
+        {
+            form.ShowDialog(this);
+        }
+    }
 
     protected override void Dispose(bool disposing)
     {

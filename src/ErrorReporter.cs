@@ -24,7 +24,7 @@ public sealed partial class ErrorReporter : Form
     /// <param name="query">SQL query</param>
     /// <param name="title">DataView title</param>
     /// <param name="jumpLocation">The file to jump to initially</param>
-    private ErrorReporter(string query, string title, string jumpLocation)
+    public ErrorReporter(string query, string title, string jumpLocation)
     {
         // WriteEntry runs first. The text boxes set below must exist when it returns, or the next
         // lines throw NullReferenceException.

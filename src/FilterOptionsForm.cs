@@ -1,3 +1,4 @@
+using FoxAnalysis;
 using System.Windows.Forms;
 
 /// <summary>
@@ -54,6 +55,44 @@ public sealed partial class FilterOptionsForm : Form
     #endregion Constructors
 
     #region Methods
+
+    /// <summary>
+    /// Shows the daylight-saving rule of the current case's time zone. Months run 1 to 12, so a
+    /// month of 0 shows no selection; weeks (First, Second, Third, Last) and days (Sunday first)
+    /// start at 0.
+    /// </summary>
+    private void LoadOptions()
+    {
+        FoxAnalysis.TimeZone timeZone = Case.GetInstance().GetTimeZone();
+        _checkBox1.Checked = timeZone.DstEnabled;
+        _comboBox1.SelectedIndex = timeZone.DstStartMonth - 1;
+        _comboBox2.SelectedIndex = timeZone.DstStartWeek;
+        _comboBox3.SelectedIndex = timeZone.DstStartDay;
+        _numericUpDown1.Value = timeZone.DstStartHour;
+        _comboBox4.SelectedIndex = timeZone.DstEndMonth - 1;
+        _comboBox5.SelectedIndex = timeZone.DstEndWeek;
+        _comboBox6.SelectedIndex = timeZone.DstEndDay;
+        _numericUpDown2.Value = timeZone.DstEndHour;
+        _numericUpDown3.Value = timeZone.DstStartOffset;
+    }
+
+    /// <summary>
+    /// OK writes every control back through the time zone's setters, which mark DstChanged.
+    /// </summary>
+    private void OnOkClick(object sender, System.EventArgs e)
+    {
+        FoxAnalysis.TimeZone timeZone = Case.GetInstance().GetTimeZone();
+        timeZone.DstEnabled = _checkBox1.Checked;
+        timeZone.DstStartMonth = _comboBox1.SelectedIndex + 1;
+        timeZone.DstStartWeek = _comboBox2.SelectedIndex;
+        timeZone.DstStartDay = _comboBox3.SelectedIndex;
+        timeZone.DstStartHour = (int) _numericUpDown1.Value;
+        timeZone.DstEndMonth = _comboBox4.SelectedIndex + 1;
+        timeZone.DstEndWeek = _comboBox5.SelectedIndex;
+        timeZone.DstEndDay = _comboBox6.SelectedIndex;
+        timeZone.DstEndHour = (int) _numericUpDown2.Value;
+        timeZone.DstStartOffset = (int) _numericUpDown3.Value;
+    }
 
     /// <summary>
     /// Components are disposed only when disposing is true. On the finalizer path, cleanup goes

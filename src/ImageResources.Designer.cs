@@ -16,4 +16,23 @@ internal sealed class ImageResources {
     [global::System.Diagnostics.CodeAnalysis.SuppressMessageAttribute("Microsoft.Performance", "CA1811:AvoidUncalledPrivateCode")]
     internal ImageResources() {
     }
+    
+    /// <summary>
+    ///   Returns the cached ResourceManager instance used by this class.
+    /// </summary>
+    [global::System.ComponentModel.EditorBrowsableAttribute(global::System.ComponentModel.EditorBrowsableState.Advanced)]
+    internal static global::System.Resources.ResourceManager ResourceManager {
+        get {
+            if (object.ReferenceEquals(resourceMan, null)) {
+                resourceMan = new global::System.Resources.ResourceManager("ImageResources", typeof(ImageResources).Assembly);
+            }
+            return resourceMan;
+        }
+    }
+    
+    internal static global::System.Drawing.Bitmap logo4 {
+        get {
+            return ((global::System.Drawing.Bitmap)(ResourceManager.GetObject("logo4", resourceCulture)));
+        }
+    }
 }

@@ -1,3 +1,6 @@
+using FoxAnalysis;
+using System;
+using System.Linq;
 using System.Windows.Forms;
 
 /// <summary>
@@ -30,6 +33,51 @@ public sealed partial class ImportForm : Form
         // so null is not rejected here.
         InitializeComponent();
         this.importSource = importSource;
+    }
+
+    /// <summary>
+    /// OK reads each checked kind from the source and adds each record's copy, its times shifted
+    /// into the case's time zone, to the case; then the tab shows its whole list again.
+    /// </summary>
+    private void OnOkClick(object sender, EventArgs e)
+    {
+        Case current = Case.GetInstance();
+        if (_checkBox1.Checked)
+        {
+            current.GetWebsiteHistory().AddRange(importSource.ReadWebsiteHistory().Select(record => new WebsiteHistory(record) { Version = record.Version }));
+            ShowTab(0);
+        }
+        if (_checkBox2.Checked)
+        {
+            current.GetBookmarks().AddRange(importSource.ReadBookmarks().Select(record => new Bookmark(record) { Version = record.Version }));
+            ShowTab(1);
+        }
+        if (_checkBox3.Checked)
+        {
+            current.GetCookies().AddRange(importSource.ReadCookies().Select(record => new Cookie(record) { Version = record.Version }));
+            ShowTab(2);
+        }
+        if (_checkBox4.Checked)
+        {
+            current.GetDownloads().AddRange(importSource.ReadDownloads().Select(record => new Download(record) { Version = record.Version }));
+            ShowTab(3);
+        }
+        if (_checkBox5.Checked)
+        {
+            current.GetFormHistory().AddRange(importSource.ReadFormHistory().Select(record => new FormHistory(record) { Version = record.Version }));
+            ShowTab(4);
+        }
+        if (_checkBox6.Checked)
+        {
+            current.GetLogins().AddRange(importSource.ReadLogins().Select(record => new Login(record) { Version = record.Version }));
+            ShowTab(5);
+        }
+    }
+
+    private static void ShowTab(int tabIndex)
+    {
+        Case.GetInstance().RefreshFilteredList(tabIndex);
+        Case.GetInstance().SendFilteredList(tabIndex);
     }
 
     protected override void Dispose(bool disposing)

@@ -154,7 +154,7 @@ public void FilterByKeywords(List<string> keywordsList)
                     websiteHistory.Url.ContainsAny(keywordsList) ||
                     websiteHistory.Host.ContainsAny(keywordsList) ||
                     websiteHistory.DateVisited.ToString().ContainsAny(keywordsList)).ToList();
-            Case.GetInstance().SetFilteredBookmarks(websiteFilteredData);
+            Case.GetInstance().SetFilteredWebsiteHistory(websiteFilteredData);
         break;
 
         case 1:
@@ -175,7 +175,7 @@ public void FilterByKeywords(List<string> keywordsList)
                     cookie.LastAccessed.ToString().ContainsAny(keywordsList) ||
                     cookie.Name.ContainsAny(keywordsList) ||
                     cookie.Value.ContainsAny(keywordsList)).ToList();
-            Case.GetInstance().SetFilteredBookmarks(cookieFilteredData);
+            Case.GetInstance().SetFilteredCookies(cookieFilteredData);
         break;
 
         case 3:
@@ -187,16 +187,16 @@ public void FilterByKeywords(List<string> keywordsList)
                     download.Source.ContainsAny(keywordsList) ||
                     download.StartTime.ToString().ContainsAny(keywordsList) ||
                     download.Target.ContainsAny(keywordsList)).ToList();
-            Case.GetInstance().SetFilteredBookmarks(downloadFilteredData);
+            Case.GetInstance().SetFilteredDownloads(downloadFilteredData);
         break;
 
         case 4:
             formFilteredData = Case.GetInstance().GetFilteredFormHistory().Where(form =>
                     form.FieldName.ContainsAny(keywordsList) ||
-                    form.FirstUsed.ToString().ContainsAny(keywordsList) ||
-                    form.LastUsed.ToString().ContainsAny(keywordsList) ||
+                    form.FirstUsed.Timestamp.ToString().ContainsAny(keywordsList) ||
+                    form.LastUsed.Timestamp.ToString().ContainsAny(keywordsList) ||
                     form.Value.ContainsAny(keywordsList)).ToList();
-            Case.GetInstance().SetFilteredBookmarks(formFilteredData);
+            Case.GetInstance().SetFilteredFormHistory(formFilteredData);
         break;
 
         // Logins are matched on URLs and form field names only; username and password values are
@@ -208,7 +208,7 @@ public void FilterByKeywords(List<string> keywordsList)
                     login.HttpRealm.ContainsAny(keywordsList) ||
                     login.PasswordField.ContainsAny(keywordsList) ||
                     login.UsernameField.ContainsAny(keywordsList)).ToList();
-            Case.GetInstance().SetFilteredBookmarks(loginFilteredData);
+            Case.GetInstance().SetFilteredLogins(loginFilteredData);
         break;
     }
 
@@ -233,7 +233,7 @@ public void FilterByDateRange(DateTime date1, DateTime date2)
         case 0:
             websiteFilteredData = Case.GetInstance().GetFilteredWebsiteHistory().Where(websiteHistory =>
                 websiteHistory.DateVisited >= date1 && websiteHistory.DateVisited <= date2).ToList();
-            Case.GetInstance().SetFilteredBookmarks(websiteFilteredData);
+            Case.GetInstance().SetFilteredWebsiteHistory(websiteFilteredData);
         break;
 
         case 1:
@@ -245,13 +245,13 @@ public void FilterByDateRange(DateTime date1, DateTime date2)
         case 2:
             cookieFilteredData = Case.GetInstance().GetFilteredCookies().Where(cookie =>
                 cookie.LastAccessed >= date1 && cookie.LastAccessed <= date2).ToList();
-            Case.GetInstance().SetFilteredBookmarks(cookieFilteredData);
+            Case.GetInstance().SetFilteredCookies(cookieFilteredData);
         break;
 
         case 3:
             downloadFilteredData = Case.GetInstance().GetFilteredDownloads().Where(download =>
                 download.StartTime >= date1 && download.StartTime <= date2).ToList();
-            Case.GetInstance().SetFilteredBookmarks(downloadFilteredData);
+            Case.GetInstance().SetFilteredDownloads(downloadFilteredData);
         break;
 
         case 4:
@@ -260,7 +260,7 @@ public void FilterByDateRange(DateTime date1, DateTime date2)
             formFilteredData = Case.GetInstance().GetFilteredFormHistory().Where(form =>
                 form.FirstUsed.Timestamp >= date1 && form.FirstUsed.Timestamp <= date2 ||
                 form.LastUsed.Timestamp >= date1 && form.LastUsed.Timestamp <= date2).ToList();
-            Case.GetInstance().SetFilteredBookmarks(formFilteredData);
+            Case.GetInstance().SetFilteredFormHistory(formFilteredData);
         break;
     }
 
@@ -276,7 +276,7 @@ public void FilterByDownloadState(DownloadState downloadState)
     // filter's tab.
     var downloadFilteredData = Case.GetInstance().GetFilteredDownloads().Where(download =>
         download.State == downloadState).ToList();
-    Case.GetInstance().SetFilteredBookmarks(downloadFilteredData);
+    Case.GetInstance().SetFilteredDownloads(downloadFilteredData);
     Case.GetInstance().SendFilteredList(tabIndex);
 
 } // end FilterByDownloadState
@@ -287,7 +287,7 @@ public void FilterByVisitType(VisitType visitType)
 {
     var websitehistoryFilteredData = Case.GetInstance().GetFilteredWebsiteHistory().Where(websiteHistory =>
             websiteHistory.VisitType == visitType).ToList();
-    Case.GetInstance().SetFilteredBookmarks(websitehistoryFilteredData);
+    Case.GetInstance().SetFilteredWebsiteHistory(websitehistoryFilteredData);
     Case.GetInstance().SendFilteredList(tabIndex);
 
 } // end FilterByVisitType

@@ -34,5 +34,11 @@ public bool NoData
     get { return noData; }
 }
 
+//	the date's text (empty when there is none), as lists and reports show it
+public override String ToString()
+{
+    return dateTime.ToString();
+}
+
 } // end FoxAnalysisDate class
 } // end FoxAnalysis
