@@ -47,14 +47,25 @@ public sealed partial class MainForm : Form
     private void OnFilteredListSent(int tabIndex)
     {
         _grids[tabIndex].DataSource = Case.GetInstance().GetList(tabIndex, true);
+        _grids[tabIndex].AutoResizeColumns(DataGridViewAutoSizeColumnsMode.AllCells);
+    }
+
+    /// <summary>
+    /// Shows a dialog over the window. Under Mono a dialog that disposes itself to close
+    /// (FilterDialog, AboutDialog) leaves its owner disabled, so the window enables itself again.
+    /// </summary>
+    private void Open(Form dialog)
+    {
+        using (dialog)
+        {
+            dialog.ShowDialog(this);
+        }
+        Enabled = true;
     }
 
     private void OnNewCaseClick(object sender, EventArgs e)
     {
-        using (CaseEditForm form = new CaseEditForm(true))
-        {
-            form.ShowDialog(this);
-        }
+        Open(new CaseEditForm(true));
         for (int i = 0; i < _grids.Length; i++)
         {
             Case.GetInstance().SendFilteredList(i);
@@ -63,26 +74,17 @@ public sealed partial class MainForm : Form
 
     private void OnEditCaseClick(object sender, EventArgs e)
     {
-        using (CaseEditForm form = new CaseEditForm(false))
-        {
-            form.ShowDialog(this);
-        }
+        Open(new CaseEditForm(false));
     }
 
     private void OnImportClick(object sender, EventArgs e)
     {
-        using (ImportForm form = new ImportForm(new ImportSource(Case.GetInstance().GetProfilePath())))
-        {
-            form.ShowDialog(this);
-        }
+        Open(new ImportForm(new ImportSource(Case.GetInstance().GetProfilePath())));
     }
 
     private void OnReportClick(object sender, EventArgs e)
     {
-        using (ReportForm form = new ReportForm(_tabControl.SelectedIndex))
-        {
-            form.ShowDialog(this);
-        }
+        Open(new ReportForm(_tabControl.SelectedIndex));
     }
 
     private void OnExitClick(object sender, EventArgs e)
@@ -92,10 +94,7 @@ public sealed partial class MainForm : Form
 
     private void OnFilterClick(object sender, EventArgs e)
     {
-        using (FilterDialog dialog = new FilterDialog(_tabControl.SelectedIndex))
-        {
-            dialog.ShowDialog(this);
-        }
+        Open(new FilterDialog(_tabControl.SelectedIndex));
     }
 
     private void OnClearFilterClick(object sender, EventArgs e)
@@ -110,18 +109,12 @@ public sealed partial class MainForm : Form
     {
         ImportSource source = new ImportSource(Case.GetInstance().GetProfilePath());
         int tabIndex = _tabControl.SelectedIndex;
-        using (ErrorReporter form = new ErrorReporter(source.GetQuery(tabIndex), _tabControl.SelectedTab.Text, source.GetDatabaseFile(tabIndex)))
-        {
-            form.ShowDialog(this);
-        }
+        Open(new ErrorReporter(source.GetQuery(tabIndex), _tabControl.SelectedTab.Text, source.GetDatabaseFile(tabIndex)));
     }
 
     private void OnAboutClick(object sender, EventArgs e)
     {
-        using (AboutDialog dialog = new AboutDialog())
-        {
-            dialog.ShowDialog(this);
-        }
+        Open(new AboutDialog());
     }
 
     /// <summary>
@@ -134,11 +127,8 @@ public sealed partial class MainForm : Form
             return;
         }
         Bookmark bookmark = (Bookmark) _grids[1].Rows[e.RowIndex].DataBoundItem;
-        using (ItemListDialog dialog = new ItemListDialog(new List<string> { bookmark.KeywordTitle, bookmark.KeywordURL,
-            bookmark.KeywordName, bookmark.DateAdded.ToString() }))
-        {
-            dialog.ShowDialog(this);
-        }
+        Open(new ItemListDialog(new List<string> { bookmark.KeywordTitle, bookmark.KeywordURL,
+            bookmark.KeywordName, bookmark.DateAdded.ToString() }));
     }
 
     protected override void Dispose(bool disposing)

@@ -25,8 +25,16 @@ namespace FoxAnalysis
         private void OnWebsiteLinkClicked(object sender, LinkLabelLinkClickedEventArgs e)
         {
             // The shell opens the address with the default browser; the dialog is closed right
-            // after.
-            Process.Start("http://www.vendor-site.example");
+            // after. Mono on Linux does not hand an address to the desktop itself, so xdg-open is
+            // asked there.
+            if (System.Environment.OSVersion.Platform == System.PlatformID.Unix)
+            {
+                Process.Start("xdg-open", "http://www.vendor-site.example");
+            }
+            else
+            {
+                Process.Start("http://www.vendor-site.example");
+            }
             base.Dispose();
         }
 
