@@ -44,32 +44,38 @@ public sealed partial class ImportForm : Form
         Case current = Case.GetInstance();
         if (_checkBox1.Checked)
         {
-            current.GetWebsiteHistory().AddRange(importSource.ReadWebsiteHistory().Select(record => new WebsiteHistory(record) { Version = record.Version }));
+            current.GetWebsiteHistory().AddRange(importSource.ReadWebsiteHistory()
+                .Select(record => new WebsiteHistory(record) { Version = record.Version }));
             ShowTab(0);
         }
         if (_checkBox2.Checked)
         {
-            current.GetBookmarks().AddRange(importSource.ReadBookmarks().Select(record => new Bookmark(record) { Version = record.Version }));
+            current.GetBookmarks().AddRange(importSource.ReadBookmarks()
+                .Select(record => new Bookmark(record) { Version = record.Version }));
             ShowTab(1);
         }
         if (_checkBox3.Checked)
         {
-            current.GetCookies().AddRange(importSource.ReadCookies().Select(record => new Cookie(record) { Version = record.Version }));
+            current.GetCookies().AddRange(importSource.ReadCookies()
+                .Select(record => new Cookie(record) { Version = record.Version }));
             ShowTab(2);
         }
         if (_checkBox4.Checked)
         {
-            current.GetDownloads().AddRange(importSource.ReadDownloads().Select(record => new Download(record) { Version = record.Version }));
+            current.GetDownloads().AddRange(importSource.ReadDownloads()
+                .Select(record => new Download(record) { Version = record.Version }));
             ShowTab(3);
         }
         if (_checkBox5.Checked)
         {
-            current.GetFormHistory().AddRange(importSource.ReadFormHistory().Select(record => new FormHistory(record) { Version = record.Version }));
+            current.GetFormHistory().AddRange(importSource.ReadFormHistory()
+                .Select(record => new FormHistory(record) { Version = record.Version }));
             ShowTab(4);
         }
         if (_checkBox6.Checked)
         {
-            current.GetLogins().AddRange(importSource.ReadLogins().Select(record => new Login(record) { Version = record.Version }));
+            current.GetLogins().AddRange(importSource.ReadLogins()
+                .Select(record => new Login(record) { Version = record.Version }));
             ShowTab(5);
         }
     }
