@@ -45,37 +45,37 @@ public sealed partial class ImportForm : Form
         if (_checkBox1.Checked)
         {
             current.GetWebsiteHistory().AddRange(importSource.ReadWebsiteHistory()
-                .Select(record => new WebsiteHistory(record) { Version = record.Version }));
+                .Select(record => new WebsiteHistory(record)));
             ShowTab(0);
         }
         if (_checkBox2.Checked)
         {
             current.GetBookmarks().AddRange(importSource.ReadBookmarks()
-                .Select(record => new Bookmark(record) { Version = record.Version }));
+                .Select(record => new Bookmark(record)));
             ShowTab(1);
         }
         if (_checkBox3.Checked)
         {
             current.GetCookies().AddRange(importSource.ReadCookies()
-                .Select(record => new Cookie(record) { Version = record.Version }));
+                .Select(record => new Cookie(record)));
             ShowTab(2);
         }
         if (_checkBox4.Checked)
         {
             current.GetDownloads().AddRange(importSource.ReadDownloads()
-                .Select(record => new Download(record) { Version = record.Version }));
+                .Select(record => new Download(record)));
             ShowTab(3);
         }
         if (_checkBox5.Checked)
         {
             current.GetFormHistory().AddRange(importSource.ReadFormHistory()
-                .Select(record => new FormHistory(record) { Version = record.Version }));
+                .Select(record => new FormHistory(record)));
             ShowTab(4);
         }
         if (_checkBox6.Checked)
         {
             current.GetLogins().AddRange(importSource.ReadLogins()
-                .Select(record => new Login(record) { Version = record.Version }));
+                .Select(record => new Login(record)));
             ShowTab(5);
         }
     }

@@ -29,6 +29,7 @@ public Bookmark(Bookmark bookmark)
     keywordTitle = bookmark.KeywordTitle;
     keywordURL = bookmark.KeywordURL;
     id = bookmark.Id;
+    ffVersion = bookmark.Version;
 
 } // end copy constructor
 

@@ -31,6 +31,7 @@ public Cookie(Cookie cookie)
     value = cookie.Value;
     host = cookie.Host;
     id = cookie.Id;
+    ffVersion = cookie.Version;
 
 } // end copy constructor
 

@@ -52,6 +52,7 @@ public Download(Download fi)
     totalBytes= fi.TotalBytes;
     stateFormatted = fi.StateFormatted;
     id = fi.Id;
+    ffVersion = fi.Version;
 
 } // end copy constructor
 

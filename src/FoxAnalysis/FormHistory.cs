@@ -30,6 +30,7 @@ public FormHistory(FormHistory fh)
     value = fh.Value;
     fieldName = fh.FieldName;
     id = fh.Id;
+    ffVersion = fh.Version;
     timesUsed = fh.TimesUsed;
 
     // The copy shifts both timestamps to the case's time zone and keeps each NoData flag

@@ -29,6 +29,7 @@ public Login(Login login)
     // The copy reads the other object's private fields directly; no time zone shift applies
     // because a login has no times.
     id = login.id;
+    ffVersion = login.Version;
     hostname = login.hostname;
     httpRealm = login.httpRealm;
     formSubmitURL = login.formSubmitURL;

@@ -41,6 +41,7 @@ public WebsiteHistory(WebsiteHistory wh)
     visitType = wh.VisitType;
     visitTypeFormatted = wh.VisitTypeFormatted;
     id = wh.Id;
+    ffVersion = wh.Version;
     fromVisit = wh.FromVisit;
 
 } // end copy constructor
