@@ -158,12 +158,13 @@ public void FilterByKeywords(List<string> keywordsList)
         break;
 
         case 1:
-            // Only bookmark fields are lowercased before matching, so the match here depends on
-            // the case of the keywords.
+            // Bookmark names, titles and URLs are matched lowercased against lowercased keywords,
+            // so their case is ignored.
+            var lowerKeywordsList = keywordsList.ConvertAll(keyword => keyword.ToLower());
             bookmarkFilteredData = Case.GetInstance().GetFilteredBookmarks().Where(bookmark =>
-                    bookmark.KeywordName.ToLower().ContainsAny(keywordsList) ||
-                    bookmark.KeywordTitle.ToLower().ContainsAny(keywordsList) ||
-                    bookmark.KeywordURL.ToLower().ContainsAny(keywordsList) ||
+                    bookmark.KeywordName.ToLower().ContainsAny(lowerKeywordsList) ||
+                    bookmark.KeywordTitle.ToLower().ContainsAny(lowerKeywordsList) ||
+                    bookmark.KeywordURL.ToLower().ContainsAny(lowerKeywordsList) ||
                     bookmark.DateAdded.ToString().ContainsAny(keywordsList)).ToList();
             Case.GetInstance().SetFilteredBookmarks(bookmarkFilteredData);
         break;
@@ -193,8 +194,8 @@ public void FilterByKeywords(List<string> keywordsList)
         case 4:
             formFilteredData = Case.GetInstance().GetFilteredFormHistory().Where(form =>
                     form.FieldName.ContainsAny(keywordsList) ||
-                    form.FirstUsed.Timestamp.ToString().ContainsAny(keywordsList) ||
-                    form.LastUsed.Timestamp.ToString().ContainsAny(keywordsList) ||
+                    (form.FirstUsed?.Timestamp).ToString().ContainsAny(keywordsList) ||
+                    (form.LastUsed?.Timestamp).ToString().ContainsAny(keywordsList) ||
                     form.Value.ContainsAny(keywordsList)).ToList();
             Case.GetInstance().SetFilteredFormHistory(formFilteredData);
         break;
@@ -258,8 +259,8 @@ public void FilterByDateRange(DateTime date1, DateTime date2)
             // A form entry is kept when either its first-used or its last-used time falls inside
             // the range.
             formFilteredData = Case.GetInstance().GetFilteredFormHistory().Where(form =>
-                form.FirstUsed.Timestamp >= date1 && form.FirstUsed.Timestamp <= date2 ||
-                form.LastUsed.Timestamp >= date1 && form.LastUsed.Timestamp <= date2).ToList();
+                form.FirstUsed?.Timestamp >= date1 && form.FirstUsed?.Timestamp <= date2 ||
+                form.LastUsed?.Timestamp >= date1 && form.LastUsed?.Timestamp <= date2).ToList();
             Case.GetInstance().SetFilteredFormHistory(formFilteredData);
         break;
     }

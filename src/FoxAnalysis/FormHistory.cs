@@ -34,9 +34,11 @@ public FormHistory(FormHistory fh)
     timesUsed = fh.TimesUsed;
 
     // The copy shifts both timestamps to the case's time zone and keeps each NoData flag
-    // unchanged.
-    firstUsed = new FoxAnalysisDate(Case.GetInstance().GetTimeZone().ApplyOffset(fh.FirstUsed.Timestamp), fh.FirstUsed.NoData);
-    lastUsed = new FoxAnalysisDate(Case.GetInstance().GetTimeZone().ApplyOffset(fh.LastUsed.Timestamp), fh.LastUsed.NoData);
+    // unchanged; a missing date stays missing.
+    if (fh.FirstUsed != null)
+        firstUsed = new FoxAnalysisDate(Case.GetInstance().GetTimeZone().ApplyOffset(fh.FirstUsed.Timestamp), fh.FirstUsed.NoData);
+    if (fh.LastUsed != null)
+        lastUsed = new FoxAnalysisDate(Case.GetInstance().GetTimeZone().ApplyOffset(fh.LastUsed.Timestamp), fh.LastUsed.NoData);
 
 } // end copy constructor
 

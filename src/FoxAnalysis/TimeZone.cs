@@ -87,7 +87,7 @@ public bool IsInDaylightTime(DateTime dt)
     if (dayOfWeek <= dstStartDay)
         dstStartDate = dstStartDay - dayOfWeek + 1;
     else
-        dstStartDate = 7 - dayOfWeek + 1;
+        dstStartDate = dstStartDay + 7 - dayOfWeek + 1;
 
     // Week 0 is the first matching weekday of the month, and weeks 1 and 2 add 7 or 14 days.
     if (dstStartWeek == 1)
@@ -114,7 +114,7 @@ public bool IsInDaylightTime(DateTime dt)
     if (dayOfWeek <= dstEndDay)
         dstEndDate = dstEndDay - dayOfWeek + 1;
     else
-        dstEndDate = 7 - dayOfWeek + 1;
+        dstEndDate = dstEndDay + 7 - dayOfWeek + 1;
 
     if (dstEndWeek == 1)
         dstEndDate += 7;

@@ -29,6 +29,9 @@ namespace Security.Tests
             // Keywords match the text of a form entry's dates.
             Apply(4, TestProfile.Winter.ToString(), DateTime.MinValue, DateTime.MinValue, -2, -2);
             Assert.Equal("news", Assert.Single(current.GetFilteredFormHistory()).Value);
+            // Bookmarks match keywords in any case.
+            Apply(1, "EXAMPLE", DateTime.MinValue, DateTime.MinValue, -2, -2);
+            Assert.Single(current.GetFilteredBookmarks());
         }
 
         [Fact]

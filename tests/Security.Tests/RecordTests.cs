@@ -22,6 +22,8 @@ namespace Security.Tests
             Assert.False(form.HasMissingDates());
             form.Version = DataExtract.FirefoxVersion.Version35;
             Assert.True(form.HasMissingDates());
+            TestProfile.NewCase(0);
+            Assert.True(new FormHistory(form).HasMissingDates());
         }
 
         [Fact]

@@ -45,6 +45,13 @@ namespace Security.Tests
             america.DstStartHour = 2;
             america.DstEndMonth = 11;
             america.DstEndHour = 2;
+            // The first Monday of April to the first Monday of October, in months that begin later
+            // in the week.
+            TimeZone mondays = new TimeZone();
+            mondays.DstStartMonth = 4;
+            mondays.DstStartDay = 1;
+            mondays.DstEndMonth = 10;
+            mondays.DstEndDay = 1;
 
             Assert.False(europe.IsInDaylightTime(new DateTime(2009, 3, 22, 12, 0, 0)));
             Assert.True(europe.IsInDaylightTime(new DateTime(2009, 3, 29, 1, 0, 0)));
@@ -54,6 +61,10 @@ namespace Security.Tests
             Assert.True(america.IsInDaylightTime(new DateTime(2009, 3, 8, 2, 0, 0)));
             Assert.True(america.IsInDaylightTime(new DateTime(2009, 11, 1, 2, 0, 0)));
             Assert.False(america.IsInDaylightTime(new DateTime(2009, 11, 1, 2, 1, 0)));
+            Assert.False(mondays.IsInDaylightTime(new DateTime(2009, 4, 5, 12, 0, 0)));
+            Assert.True(mondays.IsInDaylightTime(new DateTime(2009, 4, 6, 0, 0, 0)));
+            Assert.True(mondays.IsInDaylightTime(new DateTime(2009, 10, 4, 12, 0, 0)));
+            Assert.False(mondays.IsInDaylightTime(new DateTime(2009, 10, 5, 0, 0, 1)));
         }
 
         [Fact]
