@@ -14,11 +14,11 @@ DateTime? dateTime;
 bool noData;
 
 //	constructor
-public FoxAnalysisDate(DateTime? date, bool hasData)
+public FoxAnalysisDate(DateTime? date, bool noData)
 {
     dateTime = date;
-    // The hasData argument is stored as NoData, so passing true marks the date as absent.
-    noData = hasData;
+    // Passing true marks the date as absent.
+    this.noData = noData;
 
 } // end FoxAnalysisDate constructor
 
