@@ -7,18 +7,18 @@ public sealed partial class ItemListDialog
 
     private void InitializeComponent()
     {
-        this._boomarkList = new ListBox();
+        this._bookmarkList = new ListBox();
         this.SuspendLayout();
         // 
-        // _boomarkList
+        // _bookmarkList
         // 
-        this._boomarkList.Dock = DockStyle.Fill;
-        this._boomarkList.HorizontalScrollbar = true;
+        this._bookmarkList.Dock = DockStyle.Fill;
+        this._bookmarkList.HorizontalScrollbar = true;
         // 
         // ItemListDialog
         // 
         this.ClientSize = new Size(400, 120);
-        this.Controls.Add(this._boomarkList);
+        this.Controls.Add(this._bookmarkList);
         this.Name = "ItemListDialog";
         this.StartPosition = FormStartPosition.CenterParent;
         this.Text = "Bookmark";

@@ -10,7 +10,7 @@ public sealed partial class ItemListDialog : Form
     #region Fields
 
     private System.ComponentModel.IContainer components;
-    private ListBox _boomarkList;
+    private ListBox _bookmarkList;
 
     #endregion Fields
 
@@ -19,16 +19,16 @@ public sealed partial class ItemListDialog : Form
     /// <summary>
     /// Default constructor
     /// </summary>
-    /// <param name="boomarkStrings">The information to populate with</param>
-    public ItemListDialog(List<string> boomarkStrings)
+    /// <param name="bookmarkStrings">The information to populate with</param>
+    public ItemListDialog(List<string> bookmarkStrings)
     {
         // This must run before the loop so the list box exists.
         InitializeComponent();
         // Strings appear in list order, duplicates included. An empty list leaves the box empty,
         // and a null list throws.
-        foreach (string str in boomarkStrings)
+        foreach (string str in bookmarkStrings)
         {
-            _boomarkList.Items.Add(str);
+            _bookmarkList.Items.Add(str);
         }
     }
 
