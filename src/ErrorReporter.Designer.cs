@@ -8,10 +8,10 @@ public sealed partial class ErrorReporter
     /// <summary>
     /// Builds the window's controls: the query, the database file and OK and Cancel, which close it.
     /// </summary>
-    private void WriteEntry()
+    private void InitializeComponent()
     {
         this._queryText = new TextBox();
-        this._saveLocationText = new TextBox();
+        this._fileLocationText = new TextBox();
         this._okButton = new Button();
         this._cancelButton = new Button();
         this.SuspendLayout();
@@ -24,11 +24,11 @@ public sealed partial class ErrorReporter
         this._queryText.ScrollBars = ScrollBars.Vertical;
         this._queryText.Size = new Size(460, 150);
         // 
-        // _saveLocationText
+        // _fileLocationText
         // 
-        this._saveLocationText.Location = new Point(12, 170);
-        this._saveLocationText.ReadOnly = true;
-        this._saveLocationText.Size = new Size(460, 20);
+        this._fileLocationText.Location = new Point(12, 170);
+        this._fileLocationText.ReadOnly = true;
+        this._fileLocationText.Size = new Size(460, 20);
         // 
         // _okButton, _cancelButton
         // 
@@ -46,7 +46,7 @@ public sealed partial class ErrorReporter
         this.AcceptButton = this._okButton;
         this.CancelButton = this._cancelButton;
         this.ClientSize = new Size(484, 235);
-        this.Controls.AddRange(new Control[] { this._queryText, this._saveLocationText, this._okButton, this._cancelButton });
+        this.Controls.AddRange(new Control[] { this._queryText, this._fileLocationText, this._okButton, this._cancelButton });
         this.FormBorderStyle = FormBorderStyle.FixedDialog;
         this.MaximizeBox = false;
         this.MinimizeBox = false;

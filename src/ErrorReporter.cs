@@ -9,7 +9,7 @@ public sealed partial class ErrorReporter : Form
     #region Fields
 
     private System.ComponentModel.IContainer components;
-    private TextBox _saveLocationText;
+    private TextBox _fileLocationText;
     private TextBox _queryText;
     private Button _okButton;
     private Button _cancelButton;
@@ -26,13 +26,13 @@ public sealed partial class ErrorReporter : Form
     /// <param name="jumpLocation">The file to jump to initially</param>
     public ErrorReporter(string query, string title, string jumpLocation)
     {
-        // WriteEntry runs first. The text boxes set below must exist when it returns, or the next
-        // lines throw NullReferenceException.
-        WriteEntry();
+        // InitializeComponent runs first. The text boxes set below must exist when it returns, or
+        // the next lines throw NullReferenceException.
+        InitializeComponent();
         _queryText.Text = query;
         // The caption is a resource prefix followed by the title. A null title adds nothing.
         Text = ResourceStrings.GetResourceString(-1036364862) + title;
-        _saveLocationText.Text = jumpLocation;
+        _fileLocationText.Text = jumpLocation;
     }
 
     #endregion Constructors

@@ -57,7 +57,7 @@ namespace Security.Tests
                 preview.Show();
                 about.Show();
                 Assert.Contains("FROM moz_cookies", TestProfile.Control<TextBox>(preview, "_queryText").Text);
-                Assert.Equal("/profile/cookies.sqlite", TestProfile.Control<TextBox>(preview, "_saveLocationText").Text);
+                Assert.Equal("/profile/cookies.sqlite", TestProfile.Control<TextBox>(preview, "_fileLocationText").Text);
                 Assert.NotNull(TestProfile.Control<PictureBox>(about, "logoPicture").Image);
             }
         }
