@@ -22,8 +22,8 @@ namespace FoxAnalysis
         private Label exitedBeforeLabel;
         private Label userNameLabel;
         private Label nameLabel;
-        private CheckBox processDateCheckbox;
-        private TextBox processPathTextbox;
+        private CheckBox dateRangeCheckbox;
+        private TextBox keywordsTextbox;
         private DateTimePicker startTimePicker;
         private DateTimePicker endTimePicker;
         private Label startLabel;
@@ -33,17 +33,17 @@ namespace FoxAnalysis
         private Label matchingPathLabel;
         private GroupBox processPropertiesGroup;
         private GroupBox userInfoGroup;
-        private CheckBox useCustomUser;
-        private CheckBox useNotStandard;
-        private ComboBox nonStandardCombo;
-        private ComboBox customUserCombo;
+        private CheckBox useVisitType;
+        private CheckBox useDownloadState;
+        private ComboBox downloadStateCombo;
+        private ComboBox visitTypeCombo;
         private Label endNoLimitsLabel;
         private Label startNoLimitsLabel;
         private RadioButton underFilterRadio;
         private RadioButton notUnderFilterRadio;
         private Label caseLabel;
-        private RadioButton processNameStandard;
-        private RadioButton processNameCaseSensitive;
+        private RadioButton orLogicRadio;
+        private RadioButton andLogicRadio;
         private Label wildcardHintLabel;
 
         /// <summary>
@@ -78,57 +78,57 @@ namespace FoxAnalysis
             {
                 this.filter = FoxAnalysis.Case.GetInstance().GetLoginFilter();
             }
-            this.processPathTextbox.Text = this.filter.FilterString;
+            this.keywordsTextbox.Text = this.filter.FilterString;
             // UseAndLogic drives the "No" case radio, the same value OnDoneClick passes last to
             // ApplyFilter.
             if (this.filter.UseAndLogic)
             {
-                this.processNameCaseSensitive.Checked = true;
+                this.andLogicRadio.Checked = true;
             }
             if (this.filter.DatesInUse)
             {
                 this.startTimePicker.Value = this.filter.FilterStartDate;
                 this.endTimePicker.Value = this.filter.FilterEndDate;
-                this.processDateCheckbox.Checked = true;
+                this.dateRangeCheckbox.Checked = true;
             }
             // Only the download filter can enable the download-state option, and only the website
             // filter (0) the visit-type option.
             if (filterType == 3)
             {
-                this.useNotStandard.Enabled = true;
+                this.useDownloadState.Enabled = true;
             }
             if (filterType == 0)
             {
-                this.useCustomUser.Enabled = true;
+                this.useVisitType.Enabled = true;
             }
             // -2 means no download-state filter, and the checkbox is left unchecked.
             if (this.filter.DownloadStateFilter == -2)
             {
-                this.nonStandardCombo.SelectedIndex = 0;
+                this.downloadStateCombo.SelectedIndex = 0;
             }
             else
             {
                 // The combo index is the download state plus one, so state -1 maps to index 0 and
                 // state 0 to index 1; OnDoneClick subtracts one to reverse this.
-                this.nonStandardCombo.SelectedIndex = this.filter.DownloadStateFilter + 1;
-                this.useNotStandard.Checked = true;
+                this.downloadStateCombo.SelectedIndex = this.filter.DownloadStateFilter + 1;
+                this.useDownloadState.Checked = true;
             }
             if (this.filter.WebVisitType == -2)
             {
-                this.customUserCombo.SelectedIndex = 0;
+                this.visitTypeCombo.SelectedIndex = 0;
             }
             else
             {
                 // The combo index is the visit type minus one, so visit type 1 maps to index 0;
                 // OnDoneClick adds one back when saving.
-                this.customUserCombo.SelectedIndex = this.filter.WebVisitType - 1;
-                this.useCustomUser.Checked = true;
+                this.visitTypeCombo.SelectedIndex = this.filter.WebVisitType - 1;
+                this.useVisitType.Checked = true;
             }
         }
 
         private void OnDateCheckChanged(object sender, EventArgs e)
         {
-            if (this.processDateCheckbox.Checked)
+            if (this.dateRangeCheckbox.Checked)
             {
                 this.startTimePicker.Enabled = true;
                 this.endTimePicker.Enabled = true;
@@ -142,64 +142,64 @@ namespace FoxAnalysis
 
         private void OnActivated(object sender, EventArgs e)
         {
-            this.processPathTextbox.Focus();
+            this.keywordsTextbox.Focus();
         }
 
-        private void OnCustomUserCheckChanged(object sender, EventArgs e)
+        private void OnVisitTypeCheckChanged(object sender, EventArgs e)
         {
-            if (this.useCustomUser.Checked)
+            if (this.useVisitType.Checked)
             {
-                this.customUserCombo.Enabled = true;
+                this.visitTypeCombo.Enabled = true;
             }
             else
             {
-                this.customUserCombo.Enabled = false;
+                this.visitTypeCombo.Enabled = false;
             }
         }
 
-        private void OnNonStandardCheckChanged(object sender, EventArgs e)
+        private void OnDownloadStateCheckChanged(object sender, EventArgs e)
         {
-            if (this.useNotStandard.Checked)
+            if (this.useDownloadState.Checked)
             {
-                this.nonStandardCombo.Enabled = true;
+                this.downloadStateCombo.Enabled = true;
             }
             else
             {
-                this.nonStandardCombo.Enabled = false;
+                this.downloadStateCombo.Enabled = false;
             }
         }
 
         private void OnDoneClick(object sender, EventArgs e)
         {
-            string text = this.processPathTextbox.Text;
             // Tick zero stands for an unset date; it is passed to ApplyFilter when the date box is
             // unchecked.
-            DateTime time = new DateTime(0L);
-            DateTime time2 = new DateTime(0L);
+            DateTime startDate = DateTime.MinValue;
+            DateTime endDate = DateTime.MinValue;
             // -2 is the "not filtering" value for both the visit type and the download state,
             // matching the checks in the constructor.
-            int num = -2;
-            int num2 = -2;
-            if (this.processDateCheckbox.Checked)
+            int visitType = -2;
+            int downloadState = -2;
+            if (this.dateRangeCheckbox.Checked)
             {
-                time = this.startTimePicker.Value;
-                time2 = this.endTimePicker.Value;
+                startDate = this.startTimePicker.Value;
+                endDate = this.endTimePicker.Value;
                 // Dropping the time of day makes both bounds midnight of the chosen day, so a
                 // 14:30 pick on the start becomes 00:00 of that date.
-                time = time.Subtract(time.TimeOfDay);
-                time2 = time2.Subtract(time2.TimeOfDay);
+                startDate = startDate.Subtract(startDate.TimeOfDay);
+                endDate = endDate.Subtract(endDate.TimeOfDay);
             }
-            if (this.useCustomUser.Checked)
+            if (this.useVisitType.Checked)
             {
-                num = this.customUserCombo.SelectedIndex + 1;
+                visitType = this.visitTypeCombo.SelectedIndex + 1;
             }
-            if (this.useNotStandard.Checked)
+            if (this.useDownloadState.Checked)
             {
-                num2 = this.nonStandardCombo.SelectedIndex - 1;
+                downloadState = this.downloadStateCombo.SelectedIndex - 1;
             }
             // The final flag is taken from the radio button labelled "No" under "Case", so ticking
             // "No" sends true.
-            this.filter.ApplyFilter(text, time, time2, num, num2, true, this.processNameCaseSensitive.Checked);
+            this.filter.ApplyFilter(this.keywordsTextbox.Text, startDate, endDate, visitType, downloadState, true,
+                this.andLogicRadio.Checked);
             // Disposing closes the dialog; the filter has already been applied at this point.
             base.Dispose();
         }
@@ -234,8 +234,8 @@ namespace FoxAnalysis
             this.exitedBeforeLabel = new Label();
             this.userNameLabel = new Label();
             this.nameLabel = new Label();
-            this.processDateCheckbox = new CheckBox();
-            this.processPathTextbox = new TextBox();
+            this.dateRangeCheckbox = new CheckBox();
+            this.keywordsTextbox = new TextBox();
             this.startTimePicker = new DateTimePicker();
             this.endTimePicker = new DateTimePicker();
             this.startLabel = new Label();
@@ -245,16 +245,16 @@ namespace FoxAnalysis
             this.matchingPathLabel = new Label();
             this.processPropertiesGroup = new GroupBox();
             this.wildcardHintLabel = new Label();
-            this.processNameStandard = new RadioButton();
-            this.processNameCaseSensitive = new RadioButton();
+            this.orLogicRadio = new RadioButton();
+            this.andLogicRadio = new RadioButton();
             this.caseLabel = new Label();
             this.endNoLimitsLabel = new Label();
             this.startNoLimitsLabel = new Label();
             this.userInfoGroup = new GroupBox();
-            this.nonStandardCombo = new ComboBox();
-            this.customUserCombo = new ComboBox();
-            this.useNotStandard = new CheckBox();
-            this.useCustomUser = new CheckBox();
+            this.downloadStateCombo = new ComboBox();
+            this.visitTypeCombo = new ComboBox();
+            this.useDownloadState = new CheckBox();
+            this.useVisitType = new CheckBox();
             this.underFilterRadio = new RadioButton();
             this.notUnderFilterRadio = new RadioButton();
             this.processPropertiesGroup.SuspendLayout();
@@ -326,19 +326,19 @@ namespace FoxAnalysis
             this.nameLabel.Size = new Size(0x1e, 13);
             this.nameLabel.TabIndex = 0;
             this.nameLabel.Text = "Name";
-            this.processDateCheckbox.AutoSize = true;
-            this.processDateCheckbox.Font = new Font("Microsoft Sans Serif", 8.25f, FontStyle.Bold, GraphicsUnit.Point, 0);
-            this.processDateCheckbox.Location = new Point(0x1d, 160);
-            this.processDateCheckbox.Name = "processDateCheckbox";
-            this.processDateCheckbox.Size = new Size(100, 0x11);
-            this.processDateCheckbox.TabIndex = 1;
-            this.processDateCheckbox.Text = "Process Date";
-            this.processDateCheckbox.UseVisualStyleBackColor = true;
-            this.processDateCheckbox.CheckedChanged += new EventHandler(this.OnDateCheckChanged);
-            this.processPathTextbox.Location = new Point(0x8d, 0x25);
-            this.processPathTextbox.Name = "processPathTextbox";
-            this.processPathTextbox.Size = new Size(0x11c, 20);
-            this.processPathTextbox.TabIndex = 2;
+            this.dateRangeCheckbox.AutoSize = true;
+            this.dateRangeCheckbox.Font = new Font("Microsoft Sans Serif", 8.25f, FontStyle.Bold, GraphicsUnit.Point, 0);
+            this.dateRangeCheckbox.Location = new Point(0x1d, 160);
+            this.dateRangeCheckbox.Name = "processDateCheckbox";
+            this.dateRangeCheckbox.Size = new Size(100, 0x11);
+            this.dateRangeCheckbox.TabIndex = 1;
+            this.dateRangeCheckbox.Text = "Process Date";
+            this.dateRangeCheckbox.UseVisualStyleBackColor = true;
+            this.dateRangeCheckbox.CheckedChanged += new EventHandler(this.OnDateCheckChanged);
+            this.keywordsTextbox.Location = new Point(0x8d, 0x25);
+            this.keywordsTextbox.Name = "processPathTextbox";
+            this.keywordsTextbox.Size = new Size(0x11c, 20);
+            this.keywordsTextbox.TabIndex = 2;
             this.startTimePicker.Enabled = false;
             this.startTimePicker.Format = DateTimePickerFormat.Short;
             this.startTimePicker.Location = new Point(190, 160);
@@ -385,14 +385,14 @@ namespace FoxAnalysis
             this.matchingPathLabel.TabIndex = 9;
             this.matchingPathLabel.Text = "Matching path";
             this.processPropertiesGroup.Controls.Add(this.wildcardHintLabel);
-            this.processPropertiesGroup.Controls.Add(this.processNameStandard);
-            this.processPropertiesGroup.Controls.Add(this.processNameCaseSensitive);
+            this.processPropertiesGroup.Controls.Add(this.orLogicRadio);
+            this.processPropertiesGroup.Controls.Add(this.andLogicRadio);
             this.processPropertiesGroup.Controls.Add(this.caseLabel);
             this.processPropertiesGroup.Controls.Add(this.endNoLimitsLabel);
             this.processPropertiesGroup.Controls.Add(this.startNoLimitsLabel);
             this.processPropertiesGroup.Controls.Add(this.matchingPathLabel);
-            this.processPropertiesGroup.Controls.Add(this.processDateCheckbox);
-            this.processPropertiesGroup.Controls.Add(this.processPathTextbox);
+            this.processPropertiesGroup.Controls.Add(this.dateRangeCheckbox);
+            this.processPropertiesGroup.Controls.Add(this.keywordsTextbox);
             this.processPropertiesGroup.Controls.Add(this.startTimePicker);
             this.processPropertiesGroup.Controls.Add(this.endLabel);
             this.processPropertiesGroup.Controls.Add(this.endTimePicker);
@@ -409,22 +409,22 @@ namespace FoxAnalysis
             this.wildcardHintLabel.Size = new Size(280, 13);
             this.wildcardHintLabel.TabIndex = 15;
             this.wildcardHintLabel.Text = "(Use wildcards * and ? for extended searches, e.g. *firefox.exe)";
-            this.processNameStandard.AutoSize = true;
-            this.processNameStandard.Checked = true;
-            this.processNameStandard.Location = new Point(0xfb, 0x47);
-            this.processNameStandard.Name = "processNameStandard";
-            this.processNameStandard.Size = new Size(0x29, 0x11);
-            this.processNameStandard.TabIndex = 14;
-            this.processNameStandard.TabStop = true;
-            this.processNameStandard.Text = "Yes";
-            this.processNameStandard.UseVisualStyleBackColor = true;
-            this.processNameCaseSensitive.AutoSize = true;
-            this.processNameCaseSensitive.Location = new Point(190, 0x47);
-            this.processNameCaseSensitive.Name = "processNameCaseSensitive";
-            this.processNameCaseSensitive.Size = new Size(0x30, 0x11);
-            this.processNameCaseSensitive.TabIndex = 13;
-            this.processNameCaseSensitive.Text = "No";
-            this.processNameCaseSensitive.UseVisualStyleBackColor = true;
+            this.orLogicRadio.AutoSize = true;
+            this.orLogicRadio.Checked = true;
+            this.orLogicRadio.Location = new Point(0xfb, 0x47);
+            this.orLogicRadio.Name = "processNameStandard";
+            this.orLogicRadio.Size = new Size(0x29, 0x11);
+            this.orLogicRadio.TabIndex = 14;
+            this.orLogicRadio.TabStop = true;
+            this.orLogicRadio.Text = "Yes";
+            this.orLogicRadio.UseVisualStyleBackColor = true;
+            this.andLogicRadio.AutoSize = true;
+            this.andLogicRadio.Location = new Point(190, 0x47);
+            this.andLogicRadio.Name = "processNameCaseSensitive";
+            this.andLogicRadio.Size = new Size(0x30, 0x11);
+            this.andLogicRadio.TabIndex = 13;
+            this.andLogicRadio.Text = "No";
+            this.andLogicRadio.UseVisualStyleBackColor = true;
             this.caseLabel.AutoSize = true;
             this.caseLabel.Location = new Point(0x8a, 0x47);
             this.caseLabel.Name = "label11";
@@ -443,52 +443,52 @@ namespace FoxAnalysis
             this.startNoLimitsLabel.Size = new Size(0x31, 13);
             this.startNoLimitsLabel.TabIndex = 10;
             this.startNoLimitsLabel.Text = "No Limits";
-            this.userInfoGroup.Controls.Add(this.nonStandardCombo);
-            this.userInfoGroup.Controls.Add(this.customUserCombo);
-            this.userInfoGroup.Controls.Add(this.useNotStandard);
-            this.userInfoGroup.Controls.Add(this.useCustomUser);
+            this.userInfoGroup.Controls.Add(this.downloadStateCombo);
+            this.userInfoGroup.Controls.Add(this.visitTypeCombo);
+            this.userInfoGroup.Controls.Add(this.useDownloadState);
+            this.userInfoGroup.Controls.Add(this.useVisitType);
             this.userInfoGroup.Location = new Point(0x16, 0x119);
             this.userInfoGroup.Name = "groupBox2";
             this.userInfoGroup.Size = new Size(450, 0x93);
             this.userInfoGroup.TabIndex = 11;
             this.userInfoGroup.TabStop = false;
             this.userInfoGroup.Text = "User information";
-            this.nonStandardCombo.DropDownStyle = ComboBoxStyle.DropDownList;
-            this.nonStandardCombo.Enabled = false;
-            this.nonStandardCombo.FormattingEnabled = true;
-            this.nonStandardCombo.Items.AddRange(new object[] { "None", "SYSTEM", "LOCAL SERVICE", "NETWORK SERVICE", "DefaultAccount", "WDAGUtilityAccount", "DWM", "UMFD", "IIS APPPOOL" });
-            this.nonStandardCombo.Location = new Point(190, 0x59);
-            this.nonStandardCombo.Name = "comboBox2";
-            this.nonStandardCombo.Size = new Size(0xc9, 0x15);
-            this.nonStandardCombo.TabIndex = 4;
-            this.customUserCombo.DropDownStyle = ComboBoxStyle.DropDownList;
-            this.customUserCombo.Enabled = false;
-            this.customUserCombo.FormattingEnabled = true;
-            this.customUserCombo.Items.AddRange(new object[] { "None", "Administrator", "Guest", "DefaultAccount", "WDAGUtilityAccount", "Administrateur", "Invité" });
-            this.customUserCombo.Location = new Point(190, 0x2c);
-            this.customUserCombo.Name = "comboBox1";
-            this.customUserCombo.Size = new Size(0xc9, 0x15);
-            this.customUserCombo.TabIndex = 3;
-            this.useNotStandard.AutoSize = true;
-            this.useNotStandard.Enabled = false;
-            this.useNotStandard.Font = new Font("Microsoft Sans Serif", 8.25f, FontStyle.Bold, GraphicsUnit.Point, 0);
-            this.useNotStandard.Location = new Point(0x1b, 0x59);
-            this.useNotStandard.Name = "useNotStandard";
-            this.useNotStandard.Size = new Size(0x90, 0x11);
-            this.useNotStandard.TabIndex = 2;
-            this.useNotStandard.Text = "Use non-standard :";
-            this.useNotStandard.UseVisualStyleBackColor = true;
-            this.useNotStandard.CheckedChanged += new EventHandler(this.OnNonStandardCheckChanged);
-            this.useCustomUser.AutoSize = true;
-            this.useCustomUser.Enabled = false;
-            this.useCustomUser.Font = new Font("Microsoft Sans Serif", 8.25f, FontStyle.Bold, GraphicsUnit.Point, 0);
-            this.useCustomUser.Location = new Point(0x1b, 46);
-            this.useCustomUser.Name = "useCustomUser";
-            this.useCustomUser.Size = new Size(0x88, 0x11);
-            this.useCustomUser.TabIndex = 1;
-            this.useCustomUser.Text = "Not standard user";
-            this.useCustomUser.UseVisualStyleBackColor = true;
-            this.useCustomUser.CheckedChanged += new EventHandler(this.OnCustomUserCheckChanged);
+            this.downloadStateCombo.DropDownStyle = ComboBoxStyle.DropDownList;
+            this.downloadStateCombo.Enabled = false;
+            this.downloadStateCombo.FormattingEnabled = true;
+            this.downloadStateCombo.Items.AddRange(new object[] { "None", "SYSTEM", "LOCAL SERVICE", "NETWORK SERVICE", "DefaultAccount", "WDAGUtilityAccount", "DWM", "UMFD", "IIS APPPOOL" });
+            this.downloadStateCombo.Location = new Point(190, 0x59);
+            this.downloadStateCombo.Name = "comboBox2";
+            this.downloadStateCombo.Size = new Size(0xc9, 0x15);
+            this.downloadStateCombo.TabIndex = 4;
+            this.visitTypeCombo.DropDownStyle = ComboBoxStyle.DropDownList;
+            this.visitTypeCombo.Enabled = false;
+            this.visitTypeCombo.FormattingEnabled = true;
+            this.visitTypeCombo.Items.AddRange(new object[] { "None", "Administrator", "Guest", "DefaultAccount", "WDAGUtilityAccount", "Administrateur", "Invité" });
+            this.visitTypeCombo.Location = new Point(190, 0x2c);
+            this.visitTypeCombo.Name = "comboBox1";
+            this.visitTypeCombo.Size = new Size(0xc9, 0x15);
+            this.visitTypeCombo.TabIndex = 3;
+            this.useDownloadState.AutoSize = true;
+            this.useDownloadState.Enabled = false;
+            this.useDownloadState.Font = new Font("Microsoft Sans Serif", 8.25f, FontStyle.Bold, GraphicsUnit.Point, 0);
+            this.useDownloadState.Location = new Point(0x1b, 0x59);
+            this.useDownloadState.Name = "useNotStandard";
+            this.useDownloadState.Size = new Size(0x90, 0x11);
+            this.useDownloadState.TabIndex = 2;
+            this.useDownloadState.Text = "Use non-standard :";
+            this.useDownloadState.UseVisualStyleBackColor = true;
+            this.useDownloadState.CheckedChanged += new EventHandler(this.OnDownloadStateCheckChanged);
+            this.useVisitType.AutoSize = true;
+            this.useVisitType.Enabled = false;
+            this.useVisitType.Font = new Font("Microsoft Sans Serif", 8.25f, FontStyle.Bold, GraphicsUnit.Point, 0);
+            this.useVisitType.Location = new Point(0x1b, 46);
+            this.useVisitType.Name = "useCustomUser";
+            this.useVisitType.Size = new Size(0x88, 0x11);
+            this.useVisitType.TabIndex = 1;
+            this.useVisitType.Text = "Not standard user";
+            this.useVisitType.UseVisualStyleBackColor = true;
+            this.useVisitType.CheckedChanged += new EventHandler(this.OnVisitTypeCheckChanged);
             this.underFilterRadio.AutoSize = true;
             this.underFilterRadio.Checked = true;
             this.underFilterRadio.Location = new Point(0x16, 440);
