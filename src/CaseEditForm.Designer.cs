@@ -29,10 +29,10 @@ public sealed partial class CaseEditForm
         this._tabPage2 = new TabPage();
         this._tabPage3 = new TabPage();
         this._tabPage4 = new TabPage();
-        this._button1 = new Button();
-        this._button2 = new Button();
-        this._button3 = new Button();
-        this._button4 = new Button();
+        this._okButton = new Button();
+        this._cancelButton = new Button();
+        this._browseButton = new Button();
+        this._daylightSavingButton = new Button();
         this._button5 = new Button();
         this._button6 = new Button();
         this._button7 = new Button();
@@ -71,12 +71,12 @@ public sealed partial class CaseEditForm
         this._label6.Text = "Folder:";
         this.m_folderPathText.Location = new Point(60, 25);
         this.m_folderPathText.Size = new Size(210, 20);
-        this._button3.Location = new Point(280, 23);
-        this._button3.Size = new Size(75, 23);
-        this._button3.Text = "Browse...";
-        this._button3.Click += new System.EventHandler(this.OnBrowseClick);
+        this._browseButton.Location = new Point(280, 23);
+        this._browseButton.Size = new Size(75, 23);
+        this._browseButton.Text = "Browse...";
+        this._browseButton.Click += new System.EventHandler(this.OnBrowseClick);
         this._textBox6.Visible = false;
-        this._groupBox1.Controls.AddRange(new Control[] { this._label6, this.m_folderPathText, this._button3, this._textBox6 });
+        this._groupBox1.Controls.AddRange(new Control[] { this._label6, this.m_folderPathText, this._browseButton, this._textBox6 });
         this._groupBox1.Location = new Point(12, 12);
         this._groupBox1.Size = new Size(364, 70);
         this._groupBox1.Text = "Firefox profile folder";
@@ -99,13 +99,13 @@ public sealed partial class CaseEditForm
         this._label8.Location = new Point(12, 50);
         this._label8.Size = new Size(360, 30);
         this._label8.Text = "Times are read as UTC and shifted into this time zone when they are imported.";
-        this._button4.Location = new Point(130, 85);
-        this._button4.Size = new Size(150, 23);
-        this._button4.Text = "Daylight saving...";
-        this._button4.Click += new System.EventHandler(this.OnDaylightSavingClick);
+        this._daylightSavingButton.Location = new Point(130, 85);
+        this._daylightSavingButton.Size = new Size(150, 23);
+        this._daylightSavingButton.Text = "Daylight saving...";
+        this._daylightSavingButton.Click += new System.EventHandler(this.OnDaylightSavingClick);
         this._label9.Visible = false;
         this._button5.Visible = false;
-        this._tabPage3.Controls.AddRange(new Control[] { this._label7, this._timeZoneCombo, this._label8, this._button4,
+        this._tabPage3.Controls.AddRange(new Control[] { this._label7, this._timeZoneCombo, this._label8, this._daylightSavingButton,
             this._label9, this._button5 });
         this._tabPage3.Text = "Time zone";
         // 
@@ -124,24 +124,24 @@ public sealed partial class CaseEditForm
         this._tabControl.SelectedIndex = 0;
         this._tabControl.Size = new Size(396, 150);
         // 
-        // _button1, _button2
+        // _okButton, _cancelButton
         // 
-        this._button1.DialogResult = DialogResult.OK;
-        this._button1.Location = new Point(252, 172);
-        this._button1.Size = new Size(75, 23);
-        this._button1.Text = "OK";
-        this._button1.Click += new System.EventHandler(this.OnOkClick);
-        this._button2.DialogResult = DialogResult.Cancel;
-        this._button2.Location = new Point(333, 172);
-        this._button2.Size = new Size(75, 23);
-        this._button2.Text = "Cancel";
+        this._okButton.DialogResult = DialogResult.OK;
+        this._okButton.Location = new Point(252, 172);
+        this._okButton.Size = new Size(75, 23);
+        this._okButton.Text = "OK";
+        this._okButton.Click += new System.EventHandler(this.OnOkClick);
+        this._cancelButton.DialogResult = DialogResult.Cancel;
+        this._cancelButton.Location = new Point(333, 172);
+        this._cancelButton.Size = new Size(75, 23);
+        this._cancelButton.Text = "Cancel";
         // 
         // CaseEditForm
         // 
-        this.AcceptButton = this._button1;
-        this.CancelButton = this._button2;
+        this.AcceptButton = this._okButton;
+        this.CancelButton = this._cancelButton;
         this.ClientSize = new Size(420, 207);
-        this.Controls.AddRange(new Control[] { this._tabControl, this._button1, this._button2 });
+        this.Controls.AddRange(new Control[] { this._tabControl, this._okButton, this._cancelButton });
         this.FormBorderStyle = FormBorderStyle.FixedDialog;
         this.MaximizeBox = false;
         this.MinimizeBox = false;

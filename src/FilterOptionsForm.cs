@@ -10,31 +10,31 @@ public sealed partial class FilterOptionsForm : Form
     #region Fields
 
     private System.ComponentModel.IContainer components;
-    private Button _button1;
-    private Button _button2;
+    private Button _okButton;
+    private Button _cancelButton;
     private Button _button3;
     private Button _button4;
     private GroupBox _groupBox1;
-    private ComboBox _comboBox1;
-    private ComboBox _comboBox2;
-    private ComboBox _comboBox3;
+    private ComboBox _startMonthCombo;
+    private ComboBox _startWeekCombo;
+    private ComboBox _startDayCombo;
     private Label _label1;
-    private ComboBox _comboBox4;
+    private ComboBox _endMonthCombo;
     private Label _label2;
     private Label _label3;
-    private NumericUpDown _numericUpDown1;
+    private NumericUpDown _startHourUpDown;
     private Label _label4;
-    private ComboBox _comboBox5;
+    private ComboBox _endWeekCombo;
     private Label _label5;
-    private ComboBox _comboBox6;
+    private ComboBox _endDayCombo;
     private Label _label6;
     private Label _label7;
-    private NumericUpDown _numericUpDown2;
+    private NumericUpDown _endHourUpDown;
     private Label _label8;
-    private CheckBox _checkBox1;
+    private CheckBox _dstEnabledCheckBox;
     private Label _label9;
     private Label _label10;
-    private NumericUpDown _numericUpDown3;
+    private NumericUpDown _offsetUpDown;
     private Label _label11;
 
     #endregion Fields
@@ -64,16 +64,16 @@ public sealed partial class FilterOptionsForm : Form
     private void LoadOptions()
     {
         FoxAnalysis.TimeZone timeZone = Case.GetInstance().GetTimeZone();
-        _checkBox1.Checked = timeZone.DstEnabled;
-        _comboBox1.SelectedIndex = timeZone.DstStartMonth - 1;
-        _comboBox2.SelectedIndex = timeZone.DstStartWeek;
-        _comboBox3.SelectedIndex = timeZone.DstStartDay;
-        _numericUpDown1.Value = timeZone.DstStartHour;
-        _comboBox4.SelectedIndex = timeZone.DstEndMonth - 1;
-        _comboBox5.SelectedIndex = timeZone.DstEndWeek;
-        _comboBox6.SelectedIndex = timeZone.DstEndDay;
-        _numericUpDown2.Value = timeZone.DstEndHour;
-        _numericUpDown3.Value = timeZone.DstStartOffset;
+        _dstEnabledCheckBox.Checked = timeZone.DstEnabled;
+        _startMonthCombo.SelectedIndex = timeZone.DstStartMonth - 1;
+        _startWeekCombo.SelectedIndex = timeZone.DstStartWeek;
+        _startDayCombo.SelectedIndex = timeZone.DstStartDay;
+        _startHourUpDown.Value = timeZone.DstStartHour;
+        _endMonthCombo.SelectedIndex = timeZone.DstEndMonth - 1;
+        _endWeekCombo.SelectedIndex = timeZone.DstEndWeek;
+        _endDayCombo.SelectedIndex = timeZone.DstEndDay;
+        _endHourUpDown.Value = timeZone.DstEndHour;
+        _offsetUpDown.Value = timeZone.DstStartOffset;
     }
 
     /// <summary>
@@ -82,16 +82,16 @@ public sealed partial class FilterOptionsForm : Form
     private void OnOkClick(object sender, System.EventArgs e)
     {
         FoxAnalysis.TimeZone timeZone = Case.GetInstance().GetTimeZone();
-        timeZone.DstEnabled = _checkBox1.Checked;
-        timeZone.DstStartMonth = _comboBox1.SelectedIndex + 1;
-        timeZone.DstStartWeek = _comboBox2.SelectedIndex;
-        timeZone.DstStartDay = _comboBox3.SelectedIndex;
-        timeZone.DstStartHour = (int) _numericUpDown1.Value;
-        timeZone.DstEndMonth = _comboBox4.SelectedIndex + 1;
-        timeZone.DstEndWeek = _comboBox5.SelectedIndex;
-        timeZone.DstEndDay = _comboBox6.SelectedIndex;
-        timeZone.DstEndHour = (int) _numericUpDown2.Value;
-        timeZone.DstStartOffset = (int) _numericUpDown3.Value;
+        timeZone.DstEnabled = _dstEnabledCheckBox.Checked;
+        timeZone.DstStartMonth = _startMonthCombo.SelectedIndex + 1;
+        timeZone.DstStartWeek = _startWeekCombo.SelectedIndex;
+        timeZone.DstStartDay = _startDayCombo.SelectedIndex;
+        timeZone.DstStartHour = (int) _startHourUpDown.Value;
+        timeZone.DstEndMonth = _endMonthCombo.SelectedIndex + 1;
+        timeZone.DstEndWeek = _endWeekCombo.SelectedIndex;
+        timeZone.DstEndDay = _endDayCombo.SelectedIndex;
+        timeZone.DstEndHour = (int) _endHourUpDown.Value;
+        timeZone.DstStartOffset = (int) _offsetUpDown.Value;
     }
 
     /// <summary>

@@ -8,12 +8,12 @@ public sealed partial class ImportForm
     private void InitializeComponent()
     {
         this._label1 = new Label();
-        this._checkBox1 = new CheckBox();
-        this._checkBox2 = new CheckBox();
-        this._checkBox3 = new CheckBox();
-        this._checkBox4 = new CheckBox();
-        this._checkBox5 = new CheckBox();
-        this._checkBox6 = new CheckBox();
+        this._historyCheckBox = new CheckBox();
+        this._bookmarksCheckBox = new CheckBox();
+        this._cookiesCheckBox = new CheckBox();
+        this._downloadsCheckBox = new CheckBox();
+        this._formsCheckBox = new CheckBox();
+        this._loginsCheckBox = new CheckBox();
         this._okButton = new Button();
         this._cancelButton = new Button();
         this.SuspendLayout();
@@ -24,15 +24,15 @@ public sealed partial class ImportForm
         this._label1.Location = new Point(12, 12);
         this._label1.Text = "Choose what to import from the profile folder:";
         // 
-        // _checkBox1 to _checkBox6, in tab order
+        // _historyCheckBox to _loginsCheckBox, in tab order
         // 
-        this._checkBox1.Text = "History";
-        this._checkBox2.Text = "Bookmarks";
-        this._checkBox3.Text = "Cookies";
-        this._checkBox4.Text = "Downloads";
-        this._checkBox5.Text = "Forms";
-        this._checkBox6.Text = "Logins";
-        CheckBox[] checkBoxes = { this._checkBox1, this._checkBox2, this._checkBox3, this._checkBox4, this._checkBox5, this._checkBox6 };
+        this._historyCheckBox.Text = "History";
+        this._bookmarksCheckBox.Text = "Bookmarks";
+        this._cookiesCheckBox.Text = "Cookies";
+        this._downloadsCheckBox.Text = "Downloads";
+        this._formsCheckBox.Text = "Forms";
+        this._loginsCheckBox.Text = "Logins";
+        CheckBox[] checkBoxes = { this._historyCheckBox, this._bookmarksCheckBox, this._cookiesCheckBox, this._downloadsCheckBox, this._formsCheckBox, this._loginsCheckBox };
         for (int i = 0; i < checkBoxes.Length; i++)
         {
             checkBoxes[i].AutoSize = true;

@@ -13,15 +13,15 @@ public sealed partial class ImportForm : Form
     /// </summary>
     ImportSource importSource;
     private System.ComponentModel.IContainer components;
-    private CheckBox _checkBox1;
-    private CheckBox _checkBox2;
-    private CheckBox _checkBox3;
-    private CheckBox _checkBox4;
-    private CheckBox _checkBox5;
+    private CheckBox _historyCheckBox;
+    private CheckBox _bookmarksCheckBox;
+    private CheckBox _cookiesCheckBox;
+    private CheckBox _downloadsCheckBox;
+    private CheckBox _formsCheckBox;
     private Label _label1;
     private Button _okButton;
     private Button _cancelButton;
-    private CheckBox _checkBox6;
+    private CheckBox _loginsCheckBox;
 
     /// <summary>
     /// Initializes a new instance of the <see cref="ImportForm"/> class.
@@ -42,37 +42,37 @@ public sealed partial class ImportForm : Form
     private void OnOkClick(object sender, EventArgs e)
     {
         Case current = Case.GetInstance();
-        if (_checkBox1.Checked)
+        if (_historyCheckBox.Checked)
         {
             current.GetWebsiteHistory().AddRange(importSource.ReadWebsiteHistory()
                 .Select(record => new WebsiteHistory(record)));
             ShowTab(0);
         }
-        if (_checkBox2.Checked)
+        if (_bookmarksCheckBox.Checked)
         {
             current.GetBookmarks().AddRange(importSource.ReadBookmarks()
                 .Select(record => new Bookmark(record)));
             ShowTab(1);
         }
-        if (_checkBox3.Checked)
+        if (_cookiesCheckBox.Checked)
         {
             current.GetCookies().AddRange(importSource.ReadCookies()
                 .Select(record => new Cookie(record)));
             ShowTab(2);
         }
-        if (_checkBox4.Checked)
+        if (_downloadsCheckBox.Checked)
         {
             current.GetDownloads().AddRange(importSource.ReadDownloads()
                 .Select(record => new Download(record)));
             ShowTab(3);
         }
-        if (_checkBox5.Checked)
+        if (_formsCheckBox.Checked)
         {
             current.GetFormHistory().AddRange(importSource.ReadFormHistory()
                 .Select(record => new FormHistory(record)));
             ShowTab(4);
         }
-        if (_checkBox6.Checked)
+        if (_loginsCheckBox.Checked)
         {
             current.GetLogins().AddRange(importSource.ReadLogins()
                 .Select(record => new Login(record)));

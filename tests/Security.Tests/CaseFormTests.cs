@@ -38,12 +38,12 @@ namespace Security.Tests
             TestProfile.Control<TextBox>(form, "m_analystText").Text = "Bob";
             TestProfile.Control<TextBox>(form, "m_folderPathText").Text = "/profiles/a";
             TestProfile.Control<ComboBox>(form, "_timeZoneCombo").SelectedIndex = 14;
-            Click(form, "_button1");
+            Click(form, "_okButton");
 
             form = new CaseEditForm(false);
             TestProfile.Control<TextBox>(form, "m_analystText").Text = "Eve";
             TestProfile.Control<ComboBox>(form, "_timeZoneCombo").SelectedIndex = 0;
-            Click(form, "_button2");
+            Click(form, "_cancelButton");
 
             Assert.Same(current, Case.GetInstance());
             Assert.Equal("Bob", current.GetForensicAnalyst());
@@ -60,17 +60,17 @@ namespace Security.Tests
             current.GetTimeZone().DstStartWeek = 3;
             current.GetTimeZone().DstStartHour = 1;
             var form = new FilterOptionsForm();
-            Assert.Equal("March", TestProfile.Control<ComboBox>(form, "_comboBox1").Text);
-            Assert.Equal("Last", TestProfile.Control<ComboBox>(form, "_comboBox2").Text);
-            Assert.Equal("Sunday", TestProfile.Control<ComboBox>(form, "_comboBox3").Text);
-            Assert.Equal(-1, TestProfile.Control<ComboBox>(form, "_comboBox4").SelectedIndex);
-            Assert.Equal(1, TestProfile.Control<NumericUpDown>(form, "_numericUpDown1").Value);
-            TestProfile.Control<CheckBox>(form, "_checkBox1").Checked = true;
-            TestProfile.Control<ComboBox>(form, "_comboBox4").SelectedIndex = 9;
-            TestProfile.Control<ComboBox>(form, "_comboBox5").SelectedIndex = 3;
-            TestProfile.Control<NumericUpDown>(form, "_numericUpDown2").Value = 1;
-            TestProfile.Control<NumericUpDown>(form, "_numericUpDown3").Value = 60;
-            Click(form, "_button1");
+            Assert.Equal("March", TestProfile.Control<ComboBox>(form, "_startMonthCombo").Text);
+            Assert.Equal("Last", TestProfile.Control<ComboBox>(form, "_startWeekCombo").Text);
+            Assert.Equal("Sunday", TestProfile.Control<ComboBox>(form, "_startDayCombo").Text);
+            Assert.Equal(-1, TestProfile.Control<ComboBox>(form, "_endMonthCombo").SelectedIndex);
+            Assert.Equal(1, TestProfile.Control<NumericUpDown>(form, "_startHourUpDown").Value);
+            TestProfile.Control<CheckBox>(form, "_dstEnabledCheckBox").Checked = true;
+            TestProfile.Control<ComboBox>(form, "_endMonthCombo").SelectedIndex = 9;
+            TestProfile.Control<ComboBox>(form, "_endWeekCombo").SelectedIndex = 3;
+            TestProfile.Control<NumericUpDown>(form, "_endHourUpDown").Value = 1;
+            TestProfile.Control<NumericUpDown>(form, "_offsetUpDown").Value = 60;
+            Click(form, "_okButton");
 
             Assert.True(current.GetTimeZone().DstChanged);
             Assert.Equal(10, current.GetTimeZone().DstEndMonth);
@@ -85,8 +85,8 @@ namespace Security.Tests
         {
             Case current = TestProfile.NewCase(0);
             var form = new FilterOptionsForm();
-            TestProfile.Control<CheckBox>(form, "_checkBox1").Checked = true;
-            Click(form, "_button2");
+            TestProfile.Control<CheckBox>(form, "_dstEnabledCheckBox").Checked = true;
+            Click(form, "_cancelButton");
 
             Assert.False(current.GetTimeZone().DstEnabled);
             Assert.False(current.GetTimeZone().DstChanged);

@@ -69,7 +69,7 @@ namespace Security.Tests
             Case.FilteredListSent += onSent;
             using (var form = new ImportForm(new ImportSource(TestProfile.Write())))
             {
-                TestProfile.Control<CheckBox>(form, "_checkBox3").Checked = false;
+                TestProfile.Control<CheckBox>(form, "_cookiesCheckBox").Checked = false;
                 form.Show();
                 TestProfile.Control<Button>(form, "_okButton").PerformClick();
             }
